@@ -1,0 +1,23 @@
+using renbeZo.Common.Validation.ValidationRuleClasses;
+using renbeZo.Common.Validation.ValidationTypeClasses;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+
+namespace renbeZo.ValidationTypes.FormVersion.v138
+{
+	public partial class MenoStatutarFOP : ValidationSectionBase
+	{
+		#region Public Properties
+
+		/// <summary>
+		/// Gets or sets MenoSt_FOP.
+		/// </summary>
+		public string MenoSt_FOP
+		{
+			get { return _MenoSt_FOP; }
+			set { _MenoSt_FOP = value; }
+		}
+
+		#endregion
+	}
+}

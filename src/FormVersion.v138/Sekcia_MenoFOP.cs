@@ -1,0 +1,23 @@
+using renbeZo.Common.Validation.ValidationRuleClasses;
+using renbeZo.Common.Validation.ValidationTypeClasses;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+
+namespace renbeZo.ValidationTypes.FormVersion.v138
+{
+	public partial class Sekcia_MenoFOP : ValidationSectionBase
+	{
+		#region Public Properties
+
+		/// <summary>
+		/// Gets or sets Meno_FOP.
+		/// </summary>
+		public string Meno_FOP
+		{
+			get { return _Meno_FOP; }
+			set { _Meno_FOP = value; }
+		}
+
+		#endregion
+	}
+}
