@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class AdresaNCP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _UlicaNCP;
+		private string _PSCNCP;
+		private string _StatNCP;
+		private string _StatNCPItemName;
+		private string _OkresNCP;
+		private string _OkresNCPNonCodeList;
+		private string _OkresNCPItemName;
+		private string _ObecNCP;
+		private List<SekciaCisloNP> _SekciaCisloNP;
+		private string _ObecNCPNonCodeList;
+		private string _ObecNCPItemName;
+		private string _KrajNCP;
+		private string _KrajNCPNonCodeList;
+		private string _KrajNCPItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class AdresaTrvBydl_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Ulica_FO;
+		private string _PSC_FO;
+		private string _Stat_FO;
+		private string _Stat_FOItemName;
+		private string _OkresFO;
+		private string _OkresFONonCodeList;
+		private string _OkresFOItemName;
+		private string _Obec_FO;
+		private List<SekciaCisloFO> _SekciaCisloFO;
+		private string _Obec_FOItemName;
+		private string _Obec_FONonCodeList;
+		private string _KrajFO;
+		private string _KrajFONonCodeList;
+		private string _KrajFOItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class AdresaTrvBydl_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Ulica_FOP;
+		private string _PSC_FOP;
+		private string _Stat_FOP;
+		private string _Stat_FOPItemName;
+		private string _OkresFOp;
+		private string _OkresFOpNonCodeList;
+		private string _OkresFOpItemName;
+		private string _Obec_FOP;
+		private List<SekciaCislo_FOP> _SekciaCislo_FOP;
+		private string _Obec_FOPNonCodeList;
+		private string _Obec_FOPItemName;
+		private string _KrajFOp;
+		private string _KrajFOpNonCodeList;
+		private string _KrajFOpItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

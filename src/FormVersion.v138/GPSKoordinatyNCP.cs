@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class GPSKoordinatyNCP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _GPSSirkaNCP;
+		private string _GPSDlzkaNCP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

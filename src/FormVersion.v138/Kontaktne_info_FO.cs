@@ -8,6 +8,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class sekciaKI_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private List<telefon_FO> _telefon_FO;
+		private List<Typtelefonu_FO> _Typtelefonu_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

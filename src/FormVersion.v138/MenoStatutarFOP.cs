@@ -7,6 +7,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class MenoStatutarFOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _MenoSt_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

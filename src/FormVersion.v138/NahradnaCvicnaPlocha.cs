@@ -8,6 +8,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class NahradnaCvicnaPlocha : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private List<SeckiaNaCvPl> _SeckiaNaCvPl;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

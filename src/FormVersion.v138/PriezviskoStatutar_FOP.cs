@@ -7,6 +7,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class PriezviskoStatutar_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _PriezviskoST_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

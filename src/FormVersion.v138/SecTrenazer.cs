@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SecTrenazer : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Trenazer;
+		private List<SekciaAdresaTrenazer> _SekciaAdresaTrenazer;
+		private List<secIdentTrenazera> _secIdentTrenazera;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

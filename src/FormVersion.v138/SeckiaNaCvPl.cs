@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SeckiaNaCvPl : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Nahradnplocha;
+		private List<AdresaNCP> _AdresaNCP;
+		private List<GPSKoordinatyNCP> _GPSKoordinatyNCP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaAdresaTrenazer : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _UlicaTrenazer;
+		private string _PSCTrenazer;
+		private string _StatTrenazer;
+		private string _StatTrenazerItemName;
+		private string _OkresTrenazer;
+		private string _OkresTrenazerNonCodeList;
+		private string _OkresTrenazerItemName;
+		private string _ObecTrenazer;
+		private List<SekciaCisloT> _SekciaCisloT;
+		private string _ObecTrenazerNonCodeList;
+		private string _ObecTrenazerItemName;
+		private string _KrajTrenazer;
+		private string _KrajTrenazerNonCodeList;
+		private string _KrajTrenazerItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

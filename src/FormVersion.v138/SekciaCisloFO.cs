@@ -7,6 +7,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaCisloFO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _SupCislo_FO;
+		private string _lbl_lomka1_FO;
+		private string _OrientCislo_FO;
+		private string _lbl_Cislo_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaCisloT : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _SupCisloT;
+		private string _lbl_lomkaT;
+		private string _OrientCisloT;
+		private string _lbl_CisloT;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaCislo_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _SupCisloFOP;
+		private string _lbl_lomka1_FOP;
+		private string _OrientCisloFOP;
+		private string _lbl_CisloFOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaTelefonyFOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Cislo_FOP;
+		private string _TypTel_FOP;
+		private string _TypTel_FOPItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaTrenazer : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private List<SecTrenazer> _SecTrenazer;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaTypZiadatela : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TypZiadatela;
+		private string _TypZiadatelaItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,18 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class SekciaVycvikoveVozidlo : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _KategoriaVozidla;
+		private string _ModelVozidla;
+		private string _KategoriaVozidlaItemName;
+		private string _ECV;
+		private string _ZnackaVozidla;
+		private string _ZnackaVozidlaNonCodeList;
+		private string _ZnackaVozidlaItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_MenoFO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Meno_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

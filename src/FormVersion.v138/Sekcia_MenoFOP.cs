@@ -7,6 +7,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_MenoFOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Meno_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

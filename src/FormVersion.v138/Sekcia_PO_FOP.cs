@@ -8,6 +8,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_PO_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _NS_FOP;
+		private List<sec_PO_pmocna_FOP> _sec_PO_pmocna_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

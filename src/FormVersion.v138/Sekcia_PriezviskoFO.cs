@@ -7,6 +7,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_PriezviskoFO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Priezvisko_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_Priezvisko_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Priezvisko_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_TitulPM_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TitulPM_FO;
+		private string _TitulPM_FOItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_TitulPM_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TitulPM_FOP;
+		private string _TitulPM_FOPItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

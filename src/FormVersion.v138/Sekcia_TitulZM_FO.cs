@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_TitulZM_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TitulZM_FO;
+		private string _TitulZM_FOItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Sekcia_TitulZM_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TitulZM_FOP;
+		private string _TitulZM_FOPItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

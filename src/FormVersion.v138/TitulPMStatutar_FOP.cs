@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class TitulPMStatutar_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TitulPMSt_FOP;
+		private string _TitulPMSt_FOPItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class TitulStatutar_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _TitulZMST_FOP;
+		private string _TitulZMST_FOPItemName;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Typtelefonu_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Email_FO;
+		private string _Web_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class Typtelefonu_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Email_FOP;
+		private string _Web_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class UdajeOTechnickejZakladni : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private List<Autocvi> _Autocvi;
+		private List<NahradnaCvicnaPlocha> _NahradnaCvicnaPlocha;
+		private List<SekciaTrenazer> _SekciaTrenazer;
+		private List<SekciaVycvikoveVozidlo> _SekciaVycvikoveVozidlo;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class formatSekcia : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private List<sekcia_FO> _sekcia_FO;
+		private List<AdresaTrvBydl_FO> _AdresaTrvBydl_FO;
+		private List<sekciaKI_FO> _sekciaKI_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class secIdentTrenazera : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _CisloOsvedceniaOTechnickejSposobilosti;
+		private string _TypTrenazera;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

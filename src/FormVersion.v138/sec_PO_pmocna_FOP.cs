@@ -7,6 +7,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class sec_PO_pmocna_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _ICO_FOP;
+		private string _DIC_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class sekciaKI_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private List<Typtelefonu_FOP> _Typtelefonu_FOP;
+		private List<SekciaTelefonyFOP> _SekciaTelefonyFOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

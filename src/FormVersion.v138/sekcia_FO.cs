@@ -8,6 +8,19 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class sekcia_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _MN_FO;
+		private List<Sekcia_PriezviskoFO> _Sekcia_PriezviskoFO;
+		private List<Sekcia_TitulZM_FO> _Sekcia_TitulZM_FO;
+		private string _MN_FOItemName;
+		private string _MN_FONonCodeList;
+		private string _DN_FO;
+		private List<Sekcia_MenoFO> _Sekcia_MenoFO;
+		private List<Sekcia_TitulPM_FO> _Sekcia_TitulPM_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

@@ -8,6 +8,19 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class sekcia_FOP : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _MN_FOP;
+		private List<Sekcia_Priezvisko_FOP> _Sekcia_Priezvisko_FOP;
+		private List<Sekcia_TitulZM_FOP> _Sekcia_TitulZM_FOP;
+		private string _MN_FOPNonCodeList;
+		private string _MN_FOPItemName;
+		private string _DN_FOP;
+		private List<Sekcia_MenoFOP> _Sekcia_MenoFOP;
+		private List<Sekcia_TitulPM_FOP> _Sekcia_TitulPM_FOP;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

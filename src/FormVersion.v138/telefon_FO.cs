@@ -7,6 +7,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public partial class telefon_FO : ValidationSectionBase
 	{
+		#region Private Fields
+
+		private string _Cislo_FO;
+		private string _TypTel_FOItemName;
+		private string _TypTel_FO;
+
+		#endregion
+
 		#region Public Properties
 
 		/// <summary>

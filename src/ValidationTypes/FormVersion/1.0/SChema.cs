@@ -5,6 +5,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public class PrvaSekcia : ValidationSectionBase
 	{
+		private string _nazovformulara;
+		private string _lbl_VolnyRiadok;
+		
 		public string nazovformulara
 		{ 
 			get
@@ -32,6 +35,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class SekciaCisloPO : ValidationSectionBase
 	{
+		private string _SupCisloFO;
+		private string _lbl_lomka1;
+		private string _OrientCisloFO;
+		private string _lbl_CisloFO;
+		
 		public string SupCisloFO
 		{ 
 			get
@@ -83,6 +91,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class AdresaTrvBydl_PO : ValidationSectionBase
 	{
+		private string _Ulica;
+		private string _PSC;
+		private string _Stat;
+		private string _StatItemName;
+		private string _OkresPO;
+		private string _OkresPONonCodeList;
+		private string _OkresPOItemName;
+		private string _Obec;
+		private List<SekciaCisloPO> _SekciaCisloPO;
+		private string _ObecNonCodeList;
+		private string _ObecItemName;
+		private string _KrajPO;
+		private string _KrajPONonCodeList;
+		private string _KrajPOItemName;
+		
 		public string Ulica
 		{ 
 			get
@@ -253,6 +276,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class Typtelefonu : ValidationSectionBase
 	{
+		private string _Email;
+		private string _Web;
+		
 		public string Email
 		{ 
 			get
@@ -279,6 +305,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class telefon : ValidationSectionBase
 	{
+		private string _Cislo;
+		private string _TypTel;
+		private string _TypTelItemName;
+		
 		public string Cislo
 		{ 
 			get
@@ -318,6 +348,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class sekciaKI : ValidationSectionBase
 	{
+		private List<Typtelefonu> _Typtelefonu;
+		private List<telefon> _telefon;
+		
 		public List<Typtelefonu> Typtelefonu
 		{ 
 			get
@@ -345,6 +378,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class PriezviskoStatutar : ValidationSectionBase
 	{
+		private string _PriezviskoST;
+		
 		public string PriezviskoST
 		{ 
 			get
@@ -360,6 +395,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class TitulStatutar : ValidationSectionBase
 	{
+		private string _TitulZMST;
+		private string _TitulZMSTItemName;
+		
 		public string TitulZMST
 		{ 
 			get
@@ -386,6 +424,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class MenoStatutar : ValidationSectionBase
 	{
+		private string _MenoSt;
+		
 		
 		public string MenoSt
 		{ 
@@ -402,6 +442,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class TitulPMStatutar : ValidationSectionBase
 	{
+		private string _TitulPMSt;
+		private string _TitulPMStItemName;
+		
 		public string TitulPMSt
 		{ 
 			get
@@ -429,6 +472,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class secStatutOrganPomoc : ValidationSectionBase
 	{
+		private List<PriezviskoStatutar> _PriezviskoStatutar;
+		private List<TitulStatutar> _TitulStatutar;
+		private List<MenoStatutar> _MenoStatutar;
+		private List<TitulPMStatutar> _TitulPMStatutar;
+		private string _TypStatutar;
+		private string _TypStatutarItemName;
+		
 		public List<PriezviskoStatutar> PriezviskoStatutar
 		{ 
 			get
@@ -504,6 +554,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class secStatutarOrgan : ValidationSectionBase
 	{
+		private List<secStatutOrganPomoc> _secStatutOrganPomoc;
+		
 		public List<secStatutOrganPomoc> secStatutOrganPomoc
 		{ 
 			get
@@ -519,6 +571,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class SekciaStatOrgan : ValidationSectionBase
 	{
+		private List<secStatutarOrgan> _secStatutarOrgan;
+		
 		public List<secStatutarOrgan> secStatutarOrgan
 		{ 
 			get
@@ -534,6 +588,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class sec_PO_pmocna : ValidationSectionBase
 	{
+		private string _ICO_PO;
+		private string _DIC_PO;
+		
 		public string ICO_PO
 		{ 
 			get
@@ -560,6 +617,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class Sekcia_PO : ValidationSectionBase
 	{
+		private string _NS_PO;
+		private List<sec_PO_pmocna> _sec_PO_pmocna;
+		
 		public string NS_PO
 		{ 
 			get
@@ -587,6 +647,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class secPravnickaOsoba : ValidationSectionBase
 	{
+		private List<AdresaTrvBydl_PO> _AdresaTrvBydl_PO;
+		private List<sekciaKI> _sekciaKI;
+		private List<SekciaStatOrgan> _SekciaStatOrgan;
+		private List<Sekcia_PO> _Sekcia_PO;
+		
 		public List<AdresaTrvBydl_PO> AdresaTrvBydl_PO
 		{ 
 			get
@@ -638,6 +703,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class SekciaCisloZZ : ValidationSectionBase
 	{
+		private string _SupCisloZZ;
+		private string _lbl_lomkaZZ;
+		private string _OrientCisloZZ;
+		private string _lbl_CisloZZ;
+		
 		public string SupCisloZZ
 		{ 
 			get
@@ -689,6 +759,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class AdresaTrvavlehoBydliskaA : ValidationSectionBase
 	{
+		private string _UlicaA;
+		private string _PSCA;
+		private string _StatA;
+		private string _StatAItemName;
+		private string _OkresA;
+		private string _OkresANonCodeList;
+		private string _OkresAItemName;
+		private string _ObecA;
+		private List<SekciaCisloZZ> _SekciaCisloZZ;
+		private string _ObecANonCodeList;
+		private string _ObecAItemName;
+		private string _KrajA;
+		private string _KrajANonCodeList;
+		private string _KrajAItemName;
+		
 		public string UlicaA
 		{ 
 			get
@@ -860,6 +945,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class TyptelefonuUA : ValidationSectionBase
 	{
+		private string _TypTelUA;
+		private string _TypTelUAItemName;
+		private string _CisloUA;
+		
 		public string TypTelUA
 		{ 
 			get
@@ -899,6 +988,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SekciaEmailWeb : ValidationSectionBase
 	{
+		private string _EmailUA;
+		private string _WebUA;
+		
 		public string EmailUA
 		{ 
 			get
@@ -926,6 +1018,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class sekciaKIUA : ValidationSectionBase
 	{
+		private List<TyptelefonuUA> _TyptelefonuUA;
+		private List<SekciaEmailWeb> _SekciaEmailWeb;
+		
 		public List<TyptelefonuUA> TyptelefonuUA
 		{ 
 			get
@@ -953,6 +1048,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class Sekcia_Sekcia_PriezviskoZastupca : ValidationSectionBase
 	{
+		private string _PriezviskoZas;
+		
 		public string PriezviskoZas
 		{ 
 			get
@@ -968,6 +1065,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class TitulZastupca : ValidationSectionBase
 	{
+		private string _TitulZMZas;
+		private string _TitulZMZasItemName;
+		
 		public string TitulZMZas
 		{ 
 			get
@@ -995,6 +1095,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class Sekcia_MenoZastupca : ValidationSectionBase
 	{
+		private string _MenoZas;
+		
 		public string MenoZas
 		{ 
 			get
@@ -1010,6 +1112,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class TitulPredMenomZastupca : ValidationSectionBase
 	{
+		private string _TitulPMZas;
+		private string _TitulPMZasItemName;
+		
 		public string TitulPMZas
 		{ 
 			get
@@ -1037,6 +1142,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class sekciaMeno : ValidationSectionBase
 	{
+		private List<Sekcia_Sekcia_PriezviskoZastupca> _Sekcia_Sekcia_PriezviskoZastupca;
+		private List<TitulZastupca> _TitulZastupca;
+		private string _Cislopreukazu;
+		private List<Sekcia_MenoZastupca> _Sekcia_MenoZastupca;
+		private List<TitulPredMenomZastupca> _TitulPredMenomZastupca;
+		private string _DatumNarodenia;
+		
 		public List<Sekcia_Sekcia_PriezviskoZastupca> Sekcia_Sekcia_PriezviskoZastupca
 		{ 
 			get
@@ -1112,6 +1224,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class ZodpovednyZastupca : ValidationSectionBase
 	{
+		private List<AdresaTrvavlehoBydliskaA> _AdresaTrvavlehoBydliskaA;
+		private List<sekciaKIUA> _sekciaKIUA;
+		private List<sekciaMeno> _sekciaMeno;
+		
 		public List<AdresaTrvavlehoBydliskaA> AdresaTrvavlehoBydliskaA
 		{ 
 			get
@@ -1151,6 +1267,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class PozadovanyRozsahRegistracie : ValidationSectionBase
 	{
+		private string _VodicskeKurzy;
+		private string _OsobitnyVycvik;
+		private string _VodicskeKurzyItemName;
+		private string _OsobitnyVycvikItemName;
+		private string _Doskolovaciekurzy;
+		private string _IKDKI;
+		private string _DoskolovaciekurzyItemName;
+		private string _IKDKIItemName;
+		
 		public string VodicskeKurzy
 		{ 
 			get
@@ -1250,6 +1375,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SekciaCisloUA : ValidationSectionBase
 	{
+		private string _SupCisloUA;
+		private string _lbl_lomkaUA;
+		private string _OrientCisloUA;
+		private string _lbl_CisloUA;
+		
 		public string SupCisloUA
 		{ 
 			get
@@ -1301,6 +1431,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class secUcebPriestoryPom : ValidationSectionBase
 	{
+		private string _ObecAutoskola;
+		private List<SekciaCisloUA> _SekciaCisloUA;
+		private string _KrajAutoskola;
+		private string _KrajAutoskolaNonCodeList;
+		private string _KrajAutoskolaItemName;
+		private string _ObecAutoskolaNonCodeList;
+		private string _ObecAutoskolaItemName;
+		private string _UlicaAutoskola;
+		private string _PSCAutoskola;
+		private string _StatAutoskola;
+		private string _StatAutoskolaItemName;
+		private string _OkresAutoskola;
+		private string _OkresAutoskolaNonCodeList;
+		private string _OkresAutoskolaItemName;
+		
 		public string ObecAutoskola
 		{ 
 			get
@@ -1472,6 +1617,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class secUcebPriestory : ValidationSectionBase
 	{
+		private List<secUcebPriestoryPom> _secUcebPriestoryPom;
+		
 		public List<secUcebPriestoryPom> secUcebPriestoryPom
 		{ 
 			get
@@ -1487,6 +1634,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SekciaUcebnePriestory : ValidationSectionBase
 	{
+		private List<secUcebPriestory> _secUcebPriestory;
+		
 		public List<secUcebPriestory> secUcebPriestory
 		{ 
 			get
@@ -1502,6 +1651,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class UdajeOAutoskole : ValidationSectionBase
 	{
+		private string _NazovAutoskoly;
+		private List<ZodpovednyZastupca> _ZodpovednyZastupca;
+		private List<PozadovanyRozsahRegistracie> _PozadovanyRozsahRegistracie;
+		private List<SekciaUcebnePriestory> _SekciaUcebnePriestory;
+		
 		public string NazovAutoskoly
 		{ 
 			get
@@ -1553,6 +1707,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class Sekcia_PriezviskoInstruktori : ValidationSectionBase
 	{
+		private string _PriezviskoInstruktori;
+		
 		public string PriezviskoInstruktori
 		{ 
 			get
@@ -1568,6 +1724,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class MenoIntruktori : ValidationSectionBase
 	{
+		private string _MenoInst;
+		
 		public string MenoInst
 		{ 
 			get
@@ -1583,6 +1741,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SecInstructoriPom : ValidationSectionBase
 	{
+		private List<Sekcia_PriezviskoInstruktori> _Sekcia_PriezviskoInstruktori;
+		private List<MenoIntruktori> _MenoIntruktori;
+		private string _CisloInstruktorskehoPreukazu;
+		
 		public List<Sekcia_PriezviskoInstruktori> Sekcia_PriezviskoInstruktori
 		{ 
 			get
@@ -1622,6 +1784,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class InstruktoriPomocna : ValidationSectionBase
 	{
+		private List<SecInstructoriPom> _SecInstructoriPom;
+		
 		public List<SecInstructoriPom> SecInstructoriPom
 		{ 
 			get
@@ -1637,6 +1801,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 
 	public class Instruktori : ValidationSectionBase
 	{
+		private List<InstruktoriPomocna> _InstruktoriPomocna;
+		
 		public List<InstruktoriPomocna> InstruktoriPomocna
 		{ 
 			get
@@ -1652,6 +1818,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SekciaCisloAC : ValidationSectionBase
 	{
+		private string _SupCisloAC;
+		private string _lbl_lomkaAC;
+		private string _OrientCisloAC;
+		private string _lbl_CisloAC;
+		
 		public string SupCisloAC
 		{ 
 			get
@@ -1703,6 +1874,21 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class AdresaCviciska : ValidationSectionBase
 	{
+		private string _UlicaCviciska;
+		private string _PSCCviciska;
+		private string _StatCviciska;
+		private string _StatCviciskaItemName;
+		private string _OkresCviciska;
+		private string _OkresCviciskaNonCodeList;
+		private string _OkresCviciskaItemName;
+		private string _ObecCviciska;
+		private List<SekciaCisloAC> _SekciaCisloAC;
+		private string _ObecCviciskaNonCodeList;
+		private string _ObecCviciskaItemName;
+		private string _KrajCviciska;
+		private string _KrajCviciskaNonCodeList;
+		private string _KrajCviciskaItemName;
+		
 		public string UlicaCviciska
 		{ 
 			get
@@ -1874,6 +2060,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class GPSKoordinaty : ValidationSectionBase
 	{
+		private string _GPSSirka;
+		private string _GPSDlzka;
+		
 		public string GPSSirka
 		{ 
 			get
@@ -1901,6 +2090,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SekciaAutovc : ValidationSectionBase
 	{
+		private string _Autocvicisko;
+		private List<AdresaCviciska> _AdresaCviciska;
+		private List<GPSKoordinaty> _GPSKoordinaty;
+		
 		public string Autocvicisko
 		{ 
 			get
@@ -1940,6 +2133,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class Autocvi : ValidationSectionBase
 	{
+		private List<SekciaAutovc> _SekciaAutovc;
+		
 		public List<SekciaAutovc> SekciaAutovc
 		{ 
 			get
@@ -1955,6 +2150,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 	
 	public class SekciaCisloNP : ValidationSectionBase
 	{
+		private string _SupCisloNP;
+		private string _lbl_lomkaNP;
+		private string _OrientCisloNP;
+		private string _lbl_CisloNP;
+		
 		public string SupCisloNP
 		{ 
 			get

@@ -3,6 +3,12 @@ using System.Collections.Generic;
 namespace renbeZo.ValidationTypes.FormVersion.v138
 {
 	public  partial class secStatutOrganPomoc_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+		private List<PriezviskoStatutar_FOP> _PriezviskoStatutar_FOP;
+		private List<TitulStatutar_FOP> _TitulStatutar_FOP;
+		private string _TypStatutar_FOP;
+		private List<MenoStatutarFOP> _MenoStatutarFOP;
+		private List<TitulPMStatutar_FOP> _TitulPMStatutar_FOP;
+		private string _TypStatutar_FOPItemName;
 		
 		public List<PriezviskoStatutar_FOP> PriezviskoStatutar_FOP{ 
 			get { return this._PriezviskoStatutar_FOP; }
@@ -36,6 +42,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 		
 	}
 	public  partial class secStatutarOrgan_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+		private List<secStatutOrganPomoc_FOP> _secStatutOrganPomoc_FOP;
 		
 		public List<secStatutOrganPomoc_FOP> secStatutOrganPomoc_FOP{ 
 			get { return this._secStatutOrganPomoc_FOP; }
@@ -43,6 +50,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 		}
 	}
 	public  partial class SekciaStatOrgan_FOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+		private List<secStatutarOrgan_FOP> _secStatutarOrgan_FOP;
 		
 		public List<secStatutarOrgan_FOP> secStatutarOrgan_FOP{ 
 			get { return this._secStatutarOrgan_FOP; }
@@ -50,6 +58,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 		}
 	}
 	public  partial class secIdentUdajeFOP : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+		private List<sekcia_FOP> _sekcia_FOP;
+		private List<Sekcia_PO_FOP> _Sekcia_PO_FOP;
+		private List<AdresaTrvBydl_FOP> _AdresaTrvBydl_FOP;
+		private List<sekciaKI_FOP> _sekciaKI_FOP;
+		private List<SekciaStatOrgan_FOP> _SekciaStatOrgan_FOP;
 		
 		public List<sekcia_FOP> sekcia_FOP{ 
 			get { return this._sekcia_FOP; }
@@ -77,6 +90,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v138
 		}
 	}
 	public  partial class Ziadost_o_registraciu_autoskoly : renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase {
+		private List<PrvaSekcia> _PrvaSekcia;
+		private List<secPravnickaOsoba> _secPravnickaOsoba;
+		private List<UdajeOAutoskole> _UdajeOAutoskole;
+		private List<Instruktori> _Instruktori;
+		private List<UdajeOTechnickejZakladni> _UdajeOTechnickejZakladni;
+		private List<SekciaTypZiadatela> _SekciaTypZiadatela;
+		private List<formatSekcia> _formatSekcia;
+		private List<secIdentUdajeFOP> _secIdentUdajeFOP;
 		
 		public List<PrvaSekcia> PrvaSekcia{ 
 			get { return this._PrvaSekcia; }
